@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Word
         [System.Runtime.InteropServices.DispId(0)]
         string Name
         {
-            [System.Runtime.InteropServices.DispId(0), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(0), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -23,7 +23,7 @@ namespace Microsoft.Office.Interop.Word
         [System.Runtime.InteropServices.DispId(6)]
         Microsoft.Office.Interop.Word.Documents Documents
         {
-            [System.Runtime.InteropServices.DispId(6), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(6), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -34,10 +34,10 @@ namespace Microsoft.Office.Interop.Word
         [System.Runtime.InteropServices.DispId(23)]
         bool Visible
         {
-            [System.Runtime.InteropServices.DispId(23), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(23), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
 
-            [System.Runtime.InteropServices.DispId(23), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(23), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -48,10 +48,10 @@ namespace Microsoft.Office.Interop.Word
         [System.Runtime.InteropServices.DispId(29)]
         bool DisplayStatusBar
         {
-            [System.Runtime.InteropServices.DispId(29), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(29), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
 
-            [System.Runtime.InteropServices.DispId(29), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(29), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -62,10 +62,10 @@ namespace Microsoft.Office.Interop.Word
         [System.Runtime.InteropServices.DispId(56)]
         bool DisplayRecentFiles
         {
-            [System.Runtime.InteropServices.DispId(56), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(56), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
 
-            [System.Runtime.InteropServices.DispId(56), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(56), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -76,7 +76,7 @@ namespace Microsoft.Office.Interop.Word
         [System.Runtime.InteropServices.DispId(57)]
         Microsoft.Office.Core.CommandBars CommandBars
         {
-            [System.Runtime.InteropServices.DispId(57), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(57), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -87,11 +87,11 @@ namespace Microsoft.Office.Interop.Word
         [System.Runtime.InteropServices.DispId(68)]
         object CustomizationContext
         {
-            [System.Runtime.InteropServices.DispId(68), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(68), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
 
-            [System.Runtime.InteropServices.DispId(68), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(68), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             set;
         }
@@ -102,10 +102,10 @@ namespace Microsoft.Office.Interop.Word
         [System.Runtime.InteropServices.DispId(91)]
         Microsoft.Office.Interop.Word.WdWindowState WindowState
         {
-            [System.Runtime.InteropServices.DispId(91), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(91), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
 
-            [System.Runtime.InteropServices.DispId(91), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(91), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -116,7 +116,7 @@ namespace Microsoft.Office.Interop.Word
         /// <param name="SaveChanges">Indique s'il faut sauvegarder les changements en attente des documents ouverts.</param>
         /// <param name="OriginalFormat">Indique si Word doit sauvegarder les fichiers ouverts dans leur format d'origine.</param>
         /// <param name="RouteDocument">Indique si le document actif doit être acheminé vers le destinataire suivant.</param>
-        [System.Runtime.InteropServices.DispId(1105), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispId(1105), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Quit([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object SaveChanges, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object OriginalFormat, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object RouteDocument);
     }
 }

@@ -12,7 +12,7 @@ namespace Microsoft.Office.Interop.Word
         [System.Runtime.InteropServices.DispId(0)]
         string Name
         {
-            [System.Runtime.InteropServices.DispId(0), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(0), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -23,7 +23,7 @@ namespace Microsoft.Office.Interop.Word
         [System.Runtime.InteropServices.DispId(1)]
         Microsoft.Office.Interop.Word.Application Application
         {
-            [System.Runtime.InteropServices.DispId(1), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(1), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -34,10 +34,10 @@ namespace Microsoft.Office.Interop.Word
         [System.Runtime.InteropServices.DispId(40)]
         bool Saved
         {
-            [System.Runtime.InteropServices.DispId(40), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(40), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             get;
 
-            [System.Runtime.InteropServices.DispId(40), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [System.Runtime.InteropServices.DispId(40), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -50,7 +50,7 @@ namespace Microsoft.Office.Interop.Word
         /// <param name="Password">Facultatif. Pour le cryptage interne uniquement. Chaîne de caractères indiquant le mot de passe de protection d'un document.</param>
         /// <param name="UseIRM">Facultatif. Indique s’il faut utiliser la gestion des droits sur les informations (IRM, Information Rights Management), s’il est disponible, pour appliquer la protection au document.</param>
         /// <param name="EnforceStyleLock">Facultatif. Indique si les restrictions de mise en forme doivent être appliquées et verrouillées.</param>
-        [System.Runtime.InteropServices.DispId(467), System.Runtime.InteropServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        [System.Runtime.InteropServices.DispId(467), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType = System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Protect([System.Runtime.InteropServices.In()]Microsoft.Office.Interop.Word.WdProtectionType Type, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object NoReset, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Password, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object UseIRM, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object EnforceStyleLock);
     }
 }

@@ -6,6 +6,8 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Modele
         public string Libelle { get; set; } = string.Empty;
         public short Copies { get; set; } = 1;
 
+        public Fichier() { }
+
         public Fichier(string Nom, string Libelle, short Copies = 1)
         {
             this.Nom = Nom;
