@@ -106,6 +106,7 @@ namespace Microsoft.Office.Interop.Word
         public void Protect(WdProtectionType Type, ref object NoReset, ref object Password, ref object UseIRM, ref object EnforceStyleLock)
         {
             Protection = Type;
+            Console.Error.WriteLine($"Word : protège {Name} ({Type}) par le mot de passe {Password}");
         }
     }
 }

@@ -26,12 +26,37 @@ namespace CristalNet.NativeMessaging.Doc.Tests
 
         private static ParametreDocument Parametres(bool telecharge) => Parametres("[{\"Nom\":\"" + Guid.NewGuid() + "\",\"Libelle\":\"Lettre\"}]", telecharge);
 
+        // What Word's stand-in writes on standard error while the traitement runs.
+        private static string[] Word(System.Action traitement)
+        {
+            TextWriter erreur = Console.Error;
+            StringWriter word = new StringWriter();
+            Console.SetError(TextWriter.Synchronized(word));
+            try
+            {
+                traitement();
+            }
+            finally
+            {
+                Console.SetError(erreur);
+            }
+            return word.ToString().Split('\n').Select(ligne => ligne.Trim()).ToArray();
+        }
+
         [Fact]
         public void LaVisualisationAuditeLaConsultationOuAfficheLErreur()
         {
+            // Two views of a document that may be copied: each protects it with a password of its own.
             Enregistreur vu = new Enregistreur();
-            new TraitementVisualisation(Parametres(true), vu, vu).ExecuterImplementation();
-            Assert.Equal(new[] { "AuditerConsultation", "Executer" }, vu.Appels);
+            ParametreDocument parametres = Parametres(true);
+            parametres.Protection = NiveauProtection.PermettreCopier;
+            string[] motsDePasse = Word(() =>
+            {
+                new TraitementVisualisation(parametres, vu, vu).ExecuterImplementation();
+                new TraitementVisualisation(parametres, vu, vu).ExecuterImplementation();
+            }).Where(ligne => ligne.Contains("(wdAllowOnlyComments) par le mot de passe")).Select(ligne => ligne.Split(' ').Last()).ToArray();
+            Assert.Equal(2, motsDePasse.Distinct().Count());
+            Assert.Equal(new[] { "AuditerConsultation", "Executer", "AuditerConsultation", "Executer" }, vu.Appels);
 
             Enregistreur manquant = new Enregistreur();
             new TraitementVisualisation(Parametres(false), manquant, manquant).ExecuterImplementation();
@@ -57,18 +82,7 @@ namespace CristalNet.NativeMessaging.Doc.Tests
             string un = Guid.NewGuid().ToString(), deux = Guid.NewGuid().ToString();
             ParametreDocument parametres = Parametres("[{\"Nom\":\"" + un + "\",\"Libelle\":\"Un\"},{\"Nom\":\"" + deux + "\",\"Libelle\":\"Deux\",\"Copies\":2}]", true);
             Enregistreur imprime = new Enregistreur();
-            TextWriter erreur = Console.Error;
-            StringWriter word = new StringWriter();
-            Console.SetError(TextWriter.Synchronized(word));
-            try
-            {
-                new TraitementImpression(parametres, imprime, imprime).ExecuterImplementation();
-            }
-            finally
-            {
-                Console.SetError(erreur);
-            }
-            string[] impressions = word.ToString().Split('\n').Where(ligne => ligne.Contains("imprime")).ToArray();
+            string[] impressions = Word(() => new TraitementImpression(parametres, imprime, imprime).ExecuterImplementation()).Where(ligne => ligne.Contains("imprime")).ToArray();
             Assert.Equal(1, impressions.Count(ligne => ligne.EndsWith(un)));
             Assert.Equal(2, impressions.Count(ligne => ligne.EndsWith(deux)));
             Assert.Equal(new[] { "AuditerImpression", "Executer" }, imprime.Appels);

@@ -13,11 +13,14 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Action
     {
         // ---------------------------------------------------------------------
         public void Auditer(AjouterRequest audit, string message, string titre, MessageBoxButtons boutons, MessageBoxIcon icone, ParametreDocument parametres) {
+            AuditsSoapClient client = null;
             try {
-                AuditsSoapClient client = new AuditsSoapClient("AuditsSoap", parametres.ServiceAuditsAdresse);
+                client = new AuditsSoapClient("AuditsSoap", parametres.ServiceAuditsAdresse);
                 client.Ajouter(audit);
+                client.Close();
             }
             catch (Exception exception) {
+                client?.Abort();
                 // The message is followed by details taken from the exception, under the caller's
                 // title, buttons and icon.
                 MessageBox.Show(message + VALTAREX.CristalNet.NativeMessaging.Doc.Modele.General.Informations(exception), titre, boutons, icone);

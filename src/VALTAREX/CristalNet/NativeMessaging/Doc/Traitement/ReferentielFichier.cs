@@ -109,6 +109,10 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Traitement
                     while (indice < tailleFichier)
                     {
                         byte[] bufferFichier = uploader.Telecharger(new TelechargerRequest(nom)).TelechargerResult;
+                        if (bufferFichier.Length == 0)
+                        {
+                            throw new EndOfStreamException("Le fichier " + nom + " s'arrête à " + indice + " octets sur " + tailleFichier);
+                        }
                         fichier.Write(bufferFichier, 0, bufferFichier.Length);
                         indice += bufferFichier.Length;
                     }
@@ -121,8 +125,15 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Traitement
             finally
             {
                 // The service is told the transfer is over whether it succeeded or failed,
-                // including when the size request itself throws.
-                uploader.Fermer(nom);
+                // including when the size request itself throws. The channel is then released.
+                try
+                {
+                    uploader.Fermer(nom);
+                }
+                finally
+                {
+                    ((System.ServiceModel.ICommunicationObject)uploader).Abort();
+                }
             }
         }
 

@@ -75,7 +75,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Traitement
             for (System.Int16 Compteur = 1; Compteur <= Math.Round((double)(Milisecondes / 100)); Compteur++)
             {
                 Application.DoEvents();
-                System.Threading.Thread.Sleep((int)Math.Round((double)(Milisecondes / 10)));
+                System.Threading.Thread.Sleep(100);
                 Application.DoEvents();
             }
         }

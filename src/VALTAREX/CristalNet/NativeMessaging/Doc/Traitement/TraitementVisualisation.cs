@@ -145,13 +145,15 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Traitement
         }
         private void ProtegerDocument(Microsoft.Office.Interop.Word.Document objDocument)
         {
+            // Nobody is to lift the protection, so each document gets a password that nobody knows.
+            string motDePasse = Guid.NewGuid().ToString("N");
             if (_parametres.Protection == NiveauProtection.PermettreCopier)
             {
-                objDocument.Protect(Microsoft.Office.Interop.Word.WdProtectionType.wdAllowOnlyComments, Manquant, "asdf");
+                objDocument.Protect(Microsoft.Office.Interop.Word.WdProtectionType.wdAllowOnlyComments, Manquant, motDePasse);
             }
             else if (_parametres.Protection == NiveauProtection.PermettreRien)
             {
-                objDocument.Protect(Microsoft.Office.Interop.Word.WdProtectionType.wdAllowOnlyFormFields, Manquant, "asdf");
+                objDocument.Protect(Microsoft.Office.Interop.Word.WdProtectionType.wdAllowOnlyFormFields, Manquant, motDePasse);
             }
         }
         private void SauvegarderDocument(Microsoft.Office.Interop.Word.Document objDocument)
