@@ -23,7 +23,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Action
                 client?.Abort();
                 // The message is followed by details taken from the exception, under the caller's
                 // title, buttons and icon.
-                MessageBox.Show(message + VALTAREX.CristalNet.NativeMessaging.Doc.Modele.General.Informations(exception), titre, boutons, icone);
+                MessageBox.Show(message + General.Informations(exception), titre, boutons, icone);
             }
         }
     }

@@ -118,10 +118,6 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Traitement
                     }
                 }
             }
-            catch
-            {
-                throw;
-            }
             finally
             {
                 // The service is told the transfer is over whether it succeeded or failed,

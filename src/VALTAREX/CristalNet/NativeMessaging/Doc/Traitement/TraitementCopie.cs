@@ -31,7 +31,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Traitement
 
         public void ExecuterImplementation()
         {
-            using (NetOffice.WordApi.Application objApplication = new NetOffice.WordApi.Application { })
+            using (NetOffice.WordApi.Application objApplication = new NetOffice.WordApi.Application())
             {
                 try
                 {

@@ -42,7 +42,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Traitement
 
             if (dialogueResultat == DialogResult.OK)
             {
-                using (NetOffice.WordApi.Application objApplication = new NetOffice.WordApi.Application { })
+                using (NetOffice.WordApi.Application objApplication = new NetOffice.WordApi.Application())
                 {
                     try
                     {
@@ -72,7 +72,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Traitement
         internal void Attendre(double Secondes)
         {
             int Milisecondes = (int)Math.Round(Secondes * 1000);
-            for (System.Int16 Compteur = 1; Compteur <= Math.Round((double)(Milisecondes / 100)); Compteur++)
+            for (short Compteur = 1; Compteur <= Milisecondes / 100; Compteur++)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(100);

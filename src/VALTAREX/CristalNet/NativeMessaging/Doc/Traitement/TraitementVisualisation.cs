@@ -51,14 +51,13 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Traitement
                 object visible = Missing.Value;
                 object openExclusive = Missing.Value;
                 object openRepair = Missing.Value;
-                object docObject;
-                docObject = objCollection.Open(ref strFileName,
+                Microsoft.Office.Interop.Word.Document objDocument = objCollection.Open(ref strFileName,
                     ref confirmConversions, ref readOnly, ref addToRecentFiles,
                     ref passwordDocument, ref passwordTemplate, ref revert, ref format,
                     ref httpUserName, ref httpPassword, ref encoding, ref visible,
                     ref openExclusive, ref openRepair);
 
-                ArrangerEnvironnement((Microsoft.Office.Interop.Word.Document)docObject);
+                ArrangerEnvironnement(objDocument);
 
                 _applicationWord.WindowState = Microsoft.Office.Interop.Word.WdWindowState.wdWindowStateMaximize;
                 _applicationWord.Visible = true;
