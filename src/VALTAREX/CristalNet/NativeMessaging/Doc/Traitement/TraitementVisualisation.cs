@@ -37,25 +37,25 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Traitement
             try
             {
                 var objCollection = _applicationWord.Documents;
-                object strFileName = _parametres.RepertoireClient + "/" + _parametres.RepertoireClientDossier + "/" + _parametres.Fichiers.Fichiers(0).Nom;
+                object fileName = _parametres.RepertoireClient + "/" + _parametres.RepertoireClientDossier + "/" + _parametres.Fichiers.Fichiers(0).Nom;
                 object confirmConversions = Missing.Value;
                 object readOnly = Missing.Value;
                 object addToRecentFiles = Missing.Value;
                 object passwordDocument = Missing.Value;
                 object passwordTemplate = Missing.Value;
                 object revert = Missing.Value;
+                object writePasswordDocument = Missing.Value;
+                object writePasswordTemplate = Missing.Value;
                 object format = Missing.Value;
-                object httpUserName = Missing.Value;
-                object httpPassword = Missing.Value;
                 object encoding = Missing.Value;
                 object visible = Missing.Value;
-                object openExclusive = Missing.Value;
-                object openRepair = Missing.Value;
-                Microsoft.Office.Interop.Word.Document objDocument = objCollection.Open(ref strFileName,
+                object openAndRepair = Missing.Value;
+                object documentDirection = Missing.Value;
+                Microsoft.Office.Interop.Word.Document objDocument = objCollection.Open(ref fileName,
                     ref confirmConversions, ref readOnly, ref addToRecentFiles,
-                    ref passwordDocument, ref passwordTemplate, ref revert, ref format,
-                    ref httpUserName, ref httpPassword, ref encoding, ref visible,
-                    ref openExclusive, ref openRepair);
+                    ref passwordDocument, ref passwordTemplate, ref revert, ref writePasswordDocument,
+                    ref writePasswordTemplate, ref format, ref encoding, ref visible,
+                    ref openAndRepair, ref documentDirection);
 
                 ArrangerEnvironnement(objDocument);
 
