@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CristalNet.NativeMessaging.Doc.Tests
 {
-    // Job 1 and 2: the built program, run with mono as the browser runs it.
+    // The built program, run with mono as the browser runs it.
     public class ProgramTests
     {
         internal static JObject Envoyer(string message)

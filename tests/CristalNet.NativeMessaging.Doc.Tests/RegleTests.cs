@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CristalNet.NativeMessaging.Doc.Tests
 {
-    // Job 6 and the rules the jobs rest on: validation, what ExecuteurAction and ReferentielDocument run.
+    // The Medirad HL7 file and the rules the traitements rest on: validation, what ExecuteurAction and ReferentielDocument run.
     public class RegleTests
     {
         private static JObject Message(string complement = "")

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace CristalNet.NativeMessaging.Doc.Tests
 {
-    // Jobs 3 and 8, against the services' replacement.
+    // Retrieving the files and auditing, against the services' replacement.
     public class ServicesTests : IClassFixture<ServicesFixture>
     {
         private readonly ServicesFixture _services;

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CristalNet.NativeMessaging.Doc.Tests
 {
-    // Jobs 4, 5 and 7: the Word traitements on a file already downloaded into the client folder.
+    // The Word traitements on a file already downloaded into the client folder.
     public class TraitementTests
     {
         private static ParametreDocument Parametres(string liste, bool telecharge)
