@@ -1,12 +1,11 @@
 namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceAudits {
-    using ServiceAuditsSoap = VALTAREX.CristalNet.NativeMessaging.Doc.ServiceAudits.AuditsSoap;
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class AuditsSoapClient : System.ServiceModel.ClientBase<ServiceAuditsSoap>, ServiceAuditsSoap {
+    public partial class AuditsSoapClient : System.ServiceModel.ClientBase<AuditsSoap>, AuditsSoap {
         
-        private System.ServiceModel.ClientBase<ServiceAuditsSoap>.BeginOperationDelegate onBeginAjouterDelegate;
+        private System.ServiceModel.ClientBase<AuditsSoap>.BeginOperationDelegate onBeginAjouterDelegate;
         
-        private System.ServiceModel.ClientBase<ServiceAuditsSoap>.EndOperationDelegate onEndAjouterDelegate;
+        private System.ServiceModel.ClientBase<AuditsSoap>.EndOperationDelegate onEndAjouterDelegate;
         
         private System.Threading.SendOrPostCallback onAjouterCompletedDelegate;
         
@@ -63,7 +62,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceAudits {
         
         private void OnAjouterCompleted(object state) {
             if ((this.AjouterCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceAuditsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceAuditsSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<AuditsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<AuditsSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.AjouterCompleted(this, new AjouterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -80,10 +79,10 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceAudits {
         ///</summary>
         public void AjouterAsync(AjouterRequest request, object userState) {
             if ((this.onBeginAjouterDelegate == null)) {
-                this.onBeginAjouterDelegate = new System.ServiceModel.ClientBase<ServiceAuditsSoap>.BeginOperationDelegate(this.OnBeginAjouter);
+                this.onBeginAjouterDelegate = new System.ServiceModel.ClientBase<AuditsSoap>.BeginOperationDelegate(this.OnBeginAjouter);
             }
             if ((this.onEndAjouterDelegate == null)) {
-                this.onEndAjouterDelegate = new System.ServiceModel.ClientBase<ServiceAuditsSoap>.EndOperationDelegate(this.OnEndAjouter);
+                this.onEndAjouterDelegate = new System.ServiceModel.ClientBase<AuditsSoap>.EndOperationDelegate(this.OnEndAjouter);
             }
             if ((this.onAjouterCompletedDelegate == null)) {
                 this.onAjouterCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAjouterCompleted);

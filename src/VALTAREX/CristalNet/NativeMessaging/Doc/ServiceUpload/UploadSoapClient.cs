@@ -1,30 +1,29 @@
 namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
-    using ServiceUploadSoap = VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload.UploadSoap;
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class UploadSoapClient : System.ServiceModel.ClientBase<ServiceUploadSoap>, ServiceUploadSoap {
+    public partial class UploadSoapClient : System.ServiceModel.ClientBase<UploadSoap>, UploadSoap {
         
-        private System.ServiceModel.ClientBase<ServiceUploadSoap>.BeginOperationDelegate onBeginRecupererFichierDelegate;
+        private System.ServiceModel.ClientBase<UploadSoap>.BeginOperationDelegate onBeginRecupererFichierDelegate;
         
-        private System.ServiceModel.ClientBase<ServiceUploadSoap>.EndOperationDelegate onEndRecupererFichierDelegate;
+        private System.ServiceModel.ClientBase<UploadSoap>.EndOperationDelegate onEndRecupererFichierDelegate;
         
         private System.Threading.SendOrPostCallback onRecupererFichierCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ServiceUploadSoap>.BeginOperationDelegate onBeginObtenirTailleDelegate;
+        private System.ServiceModel.ClientBase<UploadSoap>.BeginOperationDelegate onBeginObtenirTailleDelegate;
         
-        private System.ServiceModel.ClientBase<ServiceUploadSoap>.EndOperationDelegate onEndObtenirTailleDelegate;
+        private System.ServiceModel.ClientBase<UploadSoap>.EndOperationDelegate onEndObtenirTailleDelegate;
         
         private System.Threading.SendOrPostCallback onObtenirTailleCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ServiceUploadSoap>.BeginOperationDelegate onBeginTelechargerDelegate;
+        private System.ServiceModel.ClientBase<UploadSoap>.BeginOperationDelegate onBeginTelechargerDelegate;
         
-        private System.ServiceModel.ClientBase<ServiceUploadSoap>.EndOperationDelegate onEndTelechargerDelegate;
+        private System.ServiceModel.ClientBase<UploadSoap>.EndOperationDelegate onEndTelechargerDelegate;
         
         private System.Threading.SendOrPostCallback onTelechargerCompletedDelegate;
         
-        private System.ServiceModel.ClientBase<ServiceUploadSoap>.BeginOperationDelegate onBeginFermerDelegate;
+        private System.ServiceModel.ClientBase<UploadSoap>.BeginOperationDelegate onBeginFermerDelegate;
         
-        private System.ServiceModel.ClientBase<ServiceUploadSoap>.EndOperationDelegate onEndFermerDelegate;
+        private System.ServiceModel.ClientBase<UploadSoap>.EndOperationDelegate onEndFermerDelegate;
         
         private System.Threading.SendOrPostCallback onFermerCompletedDelegate;
         
@@ -61,7 +60,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> FermerCompleted;
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        RecupererFichierResponse ServiceUploadSoap.RecupererFichier(RecupererFichierRequest request) {
+        RecupererFichierResponse UploadSoap.RecupererFichier(RecupererFichierRequest request) {
             return base.Channel.RecupererFichier(request);
         }
         
@@ -70,12 +69,12 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
             inValue.Domaine = Domaine;
             inValue.Utilisateur = Utilisateur;
             inValue.Nom = Nom;
-            RecupererFichierResponse retVal = ((ServiceUploadSoap)(this)).RecupererFichier(inValue);
+            RecupererFichierResponse retVal = ((UploadSoap)(this)).RecupererFichier(inValue);
             return retVal.RecupererFichierResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServiceUploadSoap.BeginRecupererFichier(RecupererFichierRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult UploadSoap.BeginRecupererFichier(RecupererFichierRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginRecupererFichier(request, callback, asyncState);
         }
         
@@ -85,17 +84,17 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
             inValue.Domaine = Domaine;
             inValue.Utilisateur = Utilisateur;
             inValue.Nom = Nom;
-            return ((ServiceUploadSoap)(this)).BeginRecupererFichier(inValue, callback, asyncState);
+            return ((UploadSoap)(this)).BeginRecupererFichier(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        RecupererFichierResponse ServiceUploadSoap.EndRecupererFichier(System.IAsyncResult result) {
+        RecupererFichierResponse UploadSoap.EndRecupererFichier(System.IAsyncResult result) {
             return base.Channel.EndRecupererFichier(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public byte[] EndRecupererFichier(System.IAsyncResult result) {
-            RecupererFichierResponse retVal = ((ServiceUploadSoap)(this)).EndRecupererFichier(result);
+            RecupererFichierResponse retVal = ((UploadSoap)(this)).EndRecupererFichier(result);
             return retVal.RecupererFichierResult;
         }
         
@@ -114,7 +113,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
         
         private void OnRecupererFichierCompleted(object state) {
             if ((this.RecupererFichierCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceUploadSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceUploadSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<UploadSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UploadSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.RecupererFichierCompleted(this, new RecupererFichierCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -131,10 +130,10 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
         ///</summary>
         public void RecupererFichierAsync(string Domaine, string Utilisateur, string Nom, object userState) {
             if ((this.onBeginRecupererFichierDelegate == null)) {
-                this.onBeginRecupererFichierDelegate = new System.ServiceModel.ClientBase<ServiceUploadSoap>.BeginOperationDelegate(this.OnBeginRecupererFichier);
+                this.onBeginRecupererFichierDelegate = new System.ServiceModel.ClientBase<UploadSoap>.BeginOperationDelegate(this.OnBeginRecupererFichier);
             }
             if ((this.onEndRecupererFichierDelegate == null)) {
-                this.onEndRecupererFichierDelegate = new System.ServiceModel.ClientBase<ServiceUploadSoap>.EndOperationDelegate(this.OnEndRecupererFichier);
+                this.onEndRecupererFichierDelegate = new System.ServiceModel.ClientBase<UploadSoap>.EndOperationDelegate(this.OnEndRecupererFichier);
             }
             if ((this.onRecupererFichierCompletedDelegate == null)) {
                 this.onRecupererFichierCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnRecupererFichierCompleted);
@@ -172,7 +171,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
         
         private void OnObtenirTailleCompleted(object state) {
             if ((this.ObtenirTailleCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceUploadSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceUploadSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<UploadSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UploadSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.ObtenirTailleCompleted(this, new ObtenirTailleCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -189,10 +188,10 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
         ///</summary>
         public void ObtenirTailleAsync(string nom, object userState) {
             if ((this.onBeginObtenirTailleDelegate == null)) {
-                this.onBeginObtenirTailleDelegate = new System.ServiceModel.ClientBase<ServiceUploadSoap>.BeginOperationDelegate(this.OnBeginObtenirTaille);
+                this.onBeginObtenirTailleDelegate = new System.ServiceModel.ClientBase<UploadSoap>.BeginOperationDelegate(this.OnBeginObtenirTaille);
             }
             if ((this.onEndObtenirTailleDelegate == null)) {
-                this.onEndObtenirTailleDelegate = new System.ServiceModel.ClientBase<ServiceUploadSoap>.EndOperationDelegate(this.OnEndObtenirTaille);
+                this.onEndObtenirTailleDelegate = new System.ServiceModel.ClientBase<UploadSoap>.EndOperationDelegate(this.OnEndObtenirTaille);
             }
             if ((this.onObtenirTailleCompletedDelegate == null)) {
                 this.onObtenirTailleCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnObtenirTailleCompleted);
@@ -202,19 +201,19 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        TelechargerResponse ServiceUploadSoap.Telecharger(TelechargerRequest request) {
+        TelechargerResponse UploadSoap.Telecharger(TelechargerRequest request) {
             return base.Channel.Telecharger(request);
         }
         
         public byte[] Telecharger(string Nom) {
             TelechargerRequest inValue = new TelechargerRequest();
             inValue.Nom = Nom;
-            TelechargerResponse retVal = ((ServiceUploadSoap)(this)).Telecharger(inValue);
+            TelechargerResponse retVal = ((UploadSoap)(this)).Telecharger(inValue);
             return retVal.TelechargerResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult ServiceUploadSoap.BeginTelecharger(TelechargerRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult UploadSoap.BeginTelecharger(TelechargerRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginTelecharger(request, callback, asyncState);
         }
         
@@ -222,17 +221,17 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
         public System.IAsyncResult BeginTelecharger(string Nom, System.AsyncCallback callback, object asyncState) {
             TelechargerRequest inValue = new TelechargerRequest();
             inValue.Nom = Nom;
-            return ((ServiceUploadSoap)(this)).BeginTelecharger(inValue, callback, asyncState);
+            return ((UploadSoap)(this)).BeginTelecharger(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        TelechargerResponse ServiceUploadSoap.EndTelecharger(System.IAsyncResult result) {
+        TelechargerResponse UploadSoap.EndTelecharger(System.IAsyncResult result) {
             return base.Channel.EndTelecharger(result);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public byte[] EndTelecharger(System.IAsyncResult result) {
-            TelechargerResponse retVal = ((ServiceUploadSoap)(this)).EndTelecharger(result);
+            TelechargerResponse retVal = ((UploadSoap)(this)).EndTelecharger(result);
             return retVal.TelechargerResult;
         }
         
@@ -249,7 +248,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
         
         private void OnTelechargerCompleted(object state) {
             if ((this.TelechargerCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceUploadSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceUploadSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<UploadSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UploadSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.TelechargerCompleted(this, new TelechargerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -266,10 +265,10 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
         ///</summary>
         public void TelechargerAsync(string Nom, object userState) {
             if ((this.onBeginTelechargerDelegate == null)) {
-                this.onBeginTelechargerDelegate = new System.ServiceModel.ClientBase<ServiceUploadSoap>.BeginOperationDelegate(this.OnBeginTelecharger);
+                this.onBeginTelechargerDelegate = new System.ServiceModel.ClientBase<UploadSoap>.BeginOperationDelegate(this.OnBeginTelecharger);
             }
             if ((this.onEndTelechargerDelegate == null)) {
-                this.onEndTelechargerDelegate = new System.ServiceModel.ClientBase<ServiceUploadSoap>.EndOperationDelegate(this.OnEndTelecharger);
+                this.onEndTelechargerDelegate = new System.ServiceModel.ClientBase<UploadSoap>.EndOperationDelegate(this.OnEndTelecharger);
             }
             if ((this.onTelechargerCompletedDelegate == null)) {
                 this.onTelechargerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnTelechargerCompleted);
@@ -304,7 +303,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
         
         private void OnFermerCompleted(object state) {
             if ((this.FermerCompleted != null)) {
-                System.ServiceModel.ClientBase<ServiceUploadSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ServiceUploadSoap>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<UploadSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<UploadSoap>.InvokeAsyncCompletedEventArgs)(state));
                 this.FermerCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -321,10 +320,10 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.ServiceUpload {
         ///</summary>
         public void FermerAsync(string Nom, object userState) {
             if ((this.onBeginFermerDelegate == null)) {
-                this.onBeginFermerDelegate = new System.ServiceModel.ClientBase<ServiceUploadSoap>.BeginOperationDelegate(this.OnBeginFermer);
+                this.onBeginFermerDelegate = new System.ServiceModel.ClientBase<UploadSoap>.BeginOperationDelegate(this.OnBeginFermer);
             }
             if ((this.onEndFermerDelegate == null)) {
-                this.onEndFermerDelegate = new System.ServiceModel.ClientBase<ServiceUploadSoap>.EndOperationDelegate(this.OnEndFermer);
+                this.onEndFermerDelegate = new System.ServiceModel.ClientBase<UploadSoap>.EndOperationDelegate(this.OnEndFermer);
             }
             if ((this.onFermerCompletedDelegate == null)) {
                 this.onFermerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFermerCompleted);
