@@ -46,7 +46,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Modele
         }
 
         /// <summary>
-        /// Ajoute une régle brisée liée a une propriété spécifiée spécifiée
+        /// Ajoute une régle brisée liée à une propriété spécifiée
         /// </summary>
         public ResultatObtention AjouterErreur(string code, string erreur, string nomPropriete)
         {

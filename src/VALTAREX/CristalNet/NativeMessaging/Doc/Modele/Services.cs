@@ -10,7 +10,7 @@ namespace VALTAREX.CristalNet.NativeMessaging.Doc.Modele
         // ---------------------------------------------------------------------
         internal static class Recuperation {
             // -----------------------------------------------------------------
-            public static string Message = $"Une erreur s'est produite lors de la récupération du fichier à partir du serveur.";
+            public static string Message = "Une erreur s'est produite lors de la récupération du fichier à partir du serveur.";
             public static string Titre = "Téléchargement des fichiers";
             public static MessageBoxButtons Boutons = MessageBoxButtons.OK;
             /// <summary>
