@@ -27,7 +27,7 @@ namespace CristalNet.NativeMessaging.Doc.Tests
         private static ParametreDocument Parametres(bool telecharge) => Parametres("[{\"Nom\":\"" + Guid.NewGuid() + "\",\"Libelle\":\"Lettre\"}]", telecharge);
 
         // What Word's stand-in writes on standard error while the traitement runs.
-        private static string[] Word(System.Action traitement)
+        private static string[] Word(Action traitement)
         {
             TextWriter erreur = Console.Error;
             StringWriter word = new StringWriter();
